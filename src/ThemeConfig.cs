@@ -17,8 +17,8 @@ namespace ScheduleChecker
         public MaterialSkinManager.Themes Theme { get; set; }
 
         public Primary PrimaryColor { get; set; } = Primary.Green700;
-        public Primary DarkColor { get; set; } = Primary.Green400;
-        public Primary LightColor { get; set; } = Primary.Green900;
+        public Primary DarkColor { get; set; } = Primary.Green900;
+        public Primary LightColor { get; set; } = Primary.Green400;
         public Accent AccentColor { get; set; } = Accent.Green700;
         public TextShade TextShade { get; set; } = TextShade.WHITE;
         public string AppName { get; set; } = "WASender";
